@@ -36,7 +36,7 @@ namespace MelleLia
         string accountNumber;
         bool versionFoundInServer = false;
         bool sqlScriptFoundInServer = false;
-        string exePath = "";
+        string exePath = ConfigurationManager.AppSettings["ApplicationExePath"];
 
         private ServiceClient sc;
 
@@ -128,7 +128,7 @@ namespace MelleLia
                 DoWork();
             })));
         }
-        private void DoWork()
+        private async void DoWork()
         {
             try
             {
@@ -160,7 +160,7 @@ namespace MelleLia
                     accountNumber = GetAccountNumber(computerName);
                     LogManager.LogMessage("Account number optained.");
 
-                    DownloadAndInstall();
+                    await DownloadAndInstall();
                     LogManager.LogMessage("Update completed successfuly");
                 }
                 catch (Exception exc)
@@ -176,7 +176,8 @@ namespace MelleLia
                 {
                     lblCaption.Content = "Cadélio update is in progress...";
                     lblUpdateVerification.Content = "Checking for updates...";
-                    lblDownloadStatus.Content = "Downloading...";
+                    if (!versionFoundInServer)
+                        lblDownloadStatus.Content = "Downloading...";
                 }
             }
         }
@@ -208,7 +209,7 @@ namespace MelleLia
             this.Hide();
         }
 
-        private async void DownloadAndInstall()
+        private async Task DownloadAndInstall()
         {
 
             VersionInfo versionInfo = sc.CheckAvailibility(versionToDownload);
@@ -271,8 +272,8 @@ namespace MelleLia
                 try
                 {
                     LogManager.LogMessage("Downloading the sql script.");
-                    WebClient client = new WebClient();
-                    client.DownloadFile(serverUrl + versionToDownload + ".txt", Path.Combine(downloadDirectory, versionToDownload + ".sql"));
+                    using (WebClient client = new WebClient())
+                        client.DownloadFile(serverUrl + versionToDownload + ".txt", Path.Combine(downloadDirectory, versionToDownload + ".sql"));
                     LogManager.LogMessage("Sql script downloaded");
                 }
                 catch (Exception ex)
@@ -324,8 +325,15 @@ namespace MelleLia
         private void client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             LogManager.LogMessage("Version download completed.");
+            ((WebClient)sender).Dispose();
             this.Dispatcher.BeginInvoke((new Action(() =>
             {
+                if (e.Error != null || e.Cancelled)
+                {
+                    InsertErrorMessage(e.Error ?? new OperationCanceledException(), "VersionDownloadError");
+                    IgnoreThis();
+                    return;
+                }
                 if (sqlScriptFoundInServer)
                 {
                     this.InvalidateVisual();
@@ -520,6 +528,10 @@ namespace MelleLia
                                 IgnoreThis();
                                 retVal = false;
                             }
+                            finally
+                            {
+                                serverconn.Disconnect();
+                            }
                         }
                     }
                     catch (Exception ex)
@@ -578,7 +590,6 @@ namespace MelleLia
                 LogManager.ParseError(ex, "TakeSQLBackup", false);
                 LogManager.LogMessage("The user doesn't have the rights to take a backup");
                 InsertErrorMessage(ex, "TakeSQLBackup");
-                IgnoreThis();
 
                 retVal = false;
             }
@@ -588,19 +599,22 @@ namespace MelleLia
         private void SetFolderRights(string path)
         {
             DirectorySecurity sec = Directory.GetAccessControl(path);
-            var securityIdentifier = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
+            var securityIdentifier = WindowsIdentity.GetCurrent().User;
 
-            sec.AddAccessRule(new FileSystemAccessRule(securityIdentifier, FileSystemRights.FullControl,
+            var rule = new FileSystemAccessRule(securityIdentifier, FileSystemRights.FullControl,
                                                        InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit,
                                                        PropagationFlags.None, AccessControlType.Allow
-                                                        ));
+                                                        );
+            sec.AddAccessRule(rule);
             Directory.SetAccessControl(path, sec);
 
             //need rights on the parent folder
             string parentDirectory = Path.GetDirectoryName(ConfigurationManager.AppSettings["SystemRoot"]);
             if (Directory.Exists(parentDirectory))
             {
-                Directory.SetAccessControl(parentDirectory, sec);
+                DirectorySecurity parentSec = Directory.GetAccessControl(parentDirectory);
+                parentSec.AddAccessRule(rule);
+                Directory.SetAccessControl(parentDirectory, parentSec);
             }
         }
 
@@ -620,7 +634,7 @@ namespace MelleLia
                     {
                         if (data.Name == "SerialNumber")
                         {
-                            motherboardSerialNumber = data.Value.ToString();
+                            motherboardSerialNumber = data.Value?.ToString();
                             break;
                         }
                     }
@@ -651,7 +665,7 @@ namespace MelleLia
                     }
                     else
                     {
-                        InsertVersion(version);
+                        return InsertVersion(version);
                     }
                     return "ok";
                 }
