@@ -3,7 +3,6 @@ using ZalsatiaUtilities;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -13,7 +12,6 @@ using System.IO.Compression;
 using System.Linq;
 using System.Management;
 using System.Net;
-using System.Runtime.Versioning;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.ServiceModel;
@@ -60,8 +58,7 @@ namespace MelleLia
             get
             {
                 Utility u = new Utility();
-                string connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["FenraRaEntities"].ConnectionString.Replace("user id=sa;", "user id=" + u.DatabaseUserID + ";").Replace("P@ssword1", u.DatabasePassword).Replace("data source=.;", "data source=" + dataSource + ";");
-                return connectionstring;
+                return System.Configuration.ConfigurationManager.ConnectionStrings["FenraRaEntities"].ConnectionString.Replace("user id=sa;", "user id=" + u.DatabaseUserID + ";").Replace("P@ssword1", u.DatabasePassword).Replace("data source=.;", "data source=" + dataSource + ";");
             }
         }
 
@@ -70,9 +67,8 @@ namespace MelleLia
             get
             {
                 Utility u = new Utility();
-                string connectionstring = System.Configuration.ConfigurationManager.ConnectionStrings["LocalConnectionString"].ConnectionString.Replace("user id=sa;", "user id=" + u.DatabaseUserID + ";")
+                return System.Configuration.ConfigurationManager.ConnectionStrings["LocalConnectionString"].ConnectionString.Replace("user id=sa;", "user id=" + u.DatabaseUserID + ";")
                                           .Replace("P@ssword1", u.DatabasePassword).Replace("data source=.;", "data source=" + dataSource + ";");
-                return connectionstring;
             }
         }
 
@@ -315,8 +311,8 @@ namespace MelleLia
             this.Dispatcher.BeginInvoke((new Action(() =>
             {
                 this.prgUpdate.IsIndeterminate = false;
-                double bytesIn = double.Parse(e.BytesReceived.ToString());
-                double totalbytes = double.Parse(e.TotalBytesToReceive.ToString());
+                double bytesIn = e.BytesReceived;
+                double totalbytes = e.TotalBytesToReceive;
                 double percentage = bytesIn / totalbytes * 100;
                 this.prgUpdate.Value = int.Parse(Math.Truncate(percentage).ToString());
             })));
@@ -704,8 +700,7 @@ namespace MelleLia
                     var curversion = ent.TelderexVersions.FirstOrDefault(ro => ro.Vers_ComputerName == computerName);
                     if (curversion != null)
                     {
-                        string accountNumber = curversion.Vers_AccountNumber;
-                        return accountNumber;
+                        return curversion.Vers_AccountNumber;
                     }
                     else
                     {
